@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ixdalin.OSSSO.Configurator.Contracts
+{
+    public class CredentialHolderAuthorizationWithInfos
+    {
+        public List<CredentialHolderAuthorization> CredentialHolderAuthorizations { get; set; }
+        public List<AuthorizationInfo> AuthorizationInfos { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdalin.OSSSO.Configurator.Contracts
+{
+    public class LicenseValues
+    {
+        public bool IsFeatureLicensed { get; set; }
+
+        public int MaxNumberOfLocks { get; set; }
+    }
+}

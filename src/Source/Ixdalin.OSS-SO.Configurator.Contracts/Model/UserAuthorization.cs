@@ -1,0 +1,7 @@
+namespace Ixdalin.OSSSO.Configurator.Contracts
+{
+    public class UserAuthorization
+    {
+        public bool IsConfiguratorAllowed { get; set; }
+    }
+}

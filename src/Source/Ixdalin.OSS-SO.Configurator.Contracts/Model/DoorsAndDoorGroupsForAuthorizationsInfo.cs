@@ -2,7 +2,7 @@ namespace Ixdalin.OSSSO.Configurator.Contracts;
 
 public class DoorsAndDoorGroupsForAuthorizationsInfo
 {
-    int NumberOfDoorsAndDoorGroups { get; }
+    public int NumberOfDoorsAndDoorGroups { get; set; }
 
-    int MaxNumberOfDoorsAndDoorGroupsPerCard { get; }
+    public int MaxNumberOfDoorsAndDoorGroupsPerCard { get; set; }
 }
